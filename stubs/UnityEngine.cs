@@ -23,7 +23,7 @@ public class Camera : Component {
 
 public class CharacterController : Component {
 	public void SimpleMove (Vector3 speed) {
-		transform.position = transform.position + speed * Time.deltaTime;
+		transform.position += speed * Time.deltaTime;
 	}
 }
 
