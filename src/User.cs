@@ -32,15 +32,15 @@ public class User : MonoBehaviour {
 		_forward.y = 0f;
 		
 		_moveDir = Vector3.RotateTowards(
-		_moveDir, _forward, Mathf.Deg2Rad * turnSpeed, Time.deltaTime);
+		_moveDir, _forward, Mathf.Deg2Rad * turnSpeed * Time.deltaTime, Time.deltaTime);
 		
 		if (_moveDir != Vector3.zero)
 		{
 			transform.rotation = Quaternion.LookRotation(_moveDir);
 		}
 		
-		// Speed scales with raw input magnitude, so zero input stops movement while facing stays.
-		_ctrl.SimpleMove(transform.forward * speed * _input.magnitude);
+		// Speed scales with input magnitude, so zero input stops movement while facing stays.
+		_ctrl.SimpleMove(transform.forward * speed * Vector2.ClampMagnitude(_input, 1).magnitude);
 	}
 	
 }

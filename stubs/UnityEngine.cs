@@ -11,7 +11,7 @@ public class Component {
 	public T GetComponent<T> () where T : Component, new() => new T { transform = transform };
 
 	public void SendMessage (string name) {
-		GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+		GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 	}
 }
 
