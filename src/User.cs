@@ -27,12 +27,12 @@ public class User : MonoBehaviour {
 			_direction = Vector2.ClampMagnitude(_input, 1);
 		}
 		
-		var _forward = Camera.main.transform.right * _direction.x + Camera.main.transform.forward * _direction.y;
+		var forward = Camera.main.transform.right * _direction.x + Camera.main.transform.forward * _direction.y;
 		// Flattened so camera pitch never tilts the character toward the ground.
-		_forward.y = 0f;
+		forward.y = 0f;
 		
 		_moveDir = Vector3.RotateTowards(
-		_moveDir, _forward, Mathf.Deg2Rad * turnSpeed * Time.deltaTime, Time.deltaTime);
+		_moveDir, forward, Mathf.Deg2Rad * turnSpeed * Time.deltaTime, Time.deltaTime);
 		
 		if (_moveDir != Vector3.zero)
 		{
